@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class changeCamera : MonoBehaviour
 {
+    public GameObject camera1;
+    public GameObject camera2;
+    public GameObject camera3;
+    public GameObject camera4;
+    public GameObject camera5;
+
     public virtual void Update()
     {
         // Only one key is handled per frame; the lowest number wins.
