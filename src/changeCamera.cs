@@ -50,8 +50,4 @@ public partial class changeCamera : MonoBehaviour
         camera4.active = false;
         camera5.active = false;
     }
-
-    public virtual void Main()
-    {
-    }
 }
